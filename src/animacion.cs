@@ -1,0 +1,28 @@
+using System;
+using System.Collections;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public partial class animacion : MonoBehaviour
+{
+    public animacion()
+    {
+    }
+
+    public virtual IEnumerator Start()
+    {
+        ((Animation)Anim.GetComponent<Animation>()).CrossFade(Idle);
+        // Start runs once as a coroutine, so Idle plays for time seconds before fading to Attack.
+        yield return new WaitForSeconds(time);
+        ((Animation)Anim.GetComponent<Animation>()).CrossFade(Attack);
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void Main()
+    {
+    }
+}
