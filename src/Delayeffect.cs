@@ -5,6 +5,11 @@ using UnityEngine;
 [Serializable]
 public partial class Delayeffect : MonoBehaviour
 {
+    public float amount;
+    public float maxAmount;
+    public float smooth;
+    private Vector3 def;
+
     public Delayeffect()
     {
         amount = 0.02f;

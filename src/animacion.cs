@@ -6,6 +6,11 @@ using UnityEngine;
 [Serializable]
 public partial class animacion : MonoBehaviour
 {
+    public GameObject Anim;
+    public string Idle;
+    public string Attack;
+    public float time;
+
     public animacion()
     {
     }
