@@ -1,6 +1,6 @@
 #!/bin/sh
 # Runs the example on made-up input; one test a job.
-dotnet build >/dev/null || exit 1
+dotnet build | grep ' error ' && exit 1
 out=$(printf '0.5 -0.5\n10 -10\n-10 10\n0 0\n' | dotnet run --no-build -- Idle Attack 0)
 passed=0 failed=0
 check()
