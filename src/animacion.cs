@@ -17,10 +17,10 @@ public partial class animacion : MonoBehaviour
 
     public virtual IEnumerator Start()
     {
-        ((Animation)Anim.GetComponent<Animation>()).CrossFade(Idle);
+        Anim.GetComponent<Animation>().CrossFade(Idle);
         // Start runs once as a coroutine, so Idle plays for time seconds before fading to Attack.
         yield return new WaitForSeconds(time);
-        ((Animation)Anim.GetComponent<Animation>()).CrossFade(Attack);
+        Anim.GetComponent<Animation>().CrossFade(Attack);
     }
 
     public virtual void Update()
