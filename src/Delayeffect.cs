@@ -32,9 +32,9 @@ public partial class Delayeffect : MonoBehaviour
         if (!(inputx >= -maxAmount)) inputx = -maxAmount;
         if (!(inputy <= maxAmount)) inputy = maxAmount;
         if (!(inputy >= -maxAmount)) inputy = -maxAmount;
-        Vector3 final = new UnityEngine.Vector3(def.x + inputx, def.y + inputy, def.z);
+        Vector3 final = new Vector3(def.x + inputx, def.y + inputy, def.z);
         // Closes deltaTime*smooth of the gap per frame, about 0.05 at 60 fps.
-        transform.localPosition = UnityEngine.Vector3.Lerp(transform.localPosition, final, UnityEngine.Time.deltaTime*smooth);
+        transform.localPosition = Vector3.Lerp(transform.localPosition, final, Time.deltaTime*smooth);
     }
     public virtual void Main()
     {
